@@ -57,15 +57,15 @@ public partial class VerificarPuntosCE : Form
     rtbResultado.AppendText($"\nPunto Q: ({xQ},{yQ})\n");
     rtbResultado.AppendText($"Ecuacion: {yQ}^{j} = {xQ}^{k} + {a}x + {b}\n");
 
-    double Yp = Math.Pow(yQ, j);
+    double Yq = Math.Pow(yQ, j);
     double Xq = Math.Pow(xQ, k);
     double axq = a * xQ;
 
-    rtbResultado.AppendText($"Elevamos potencias: {Yp} = {Xq} + {axq} + {b}\n");
+    rtbResultado.AppendText($"Elevamos potencias: {Yq} = {Xq} + {axq} + {b}\n");
 
     double result = Xq + axq + b;
-    string bool1 = result == Yp ? "Punto Q si pertenece a la Curva Eliptica" : "Punto Q no pertenece a la Curva Eliptica";
-    rtbResultado.AppendText($"Resolvemos ecuacion: {Yp} = {result} --> {bool1}\n");
+    string conclusion = result == Yq ? "Punto Q si pertenece a la Curva Eliptica" : "Punto Q no pertenece a la Curva Eliptica";
+    rtbResultado.AppendText($"Resolvemos ecuacion: {Yq} = {result} --> {conclusion}\n");
   }
   private void calcularPuntoP(short xP, short yP, short a, short b, short j, short k)
   {
@@ -73,16 +73,16 @@ public partial class VerificarPuntosCE : Form
     rtbResultado.AppendText($"Ecuacion: {yP}^{j} = {xP}^{k} + {a}x + {b}\n");
 
     double Yp = Math.Pow(yP, j);
-    double Xq = Math.Pow(xP, k);
+    double Xp = Math.Pow(xP, k);
     // short times short is computed in int, so even -32768 * -32768 fits without overflow.
-    double axq = a * xP;
+    double axp = a * xP;
 
-    rtbResultado.AppendText($"Elevamos potencias: {Yp} = {Xq} + {axq} + {b}\n");
+    rtbResultado.AppendText($"Elevamos potencias: {Yp} = {Xp} + {axp} + {b}\n");
 
-    double result = Xq + axq + b;
+    double result = Xp + axp + b;
     // Compared exactly. P=(2,3), A=1, B=-1, j=2, k=3 gives 9 = 8 + 2 - 1, so P belongs.
-    string bool1 = result == Yp ? "Punto P si pertenece a la Curva Eliptica" : "Punto P no pertenece a la Curva Eliptica";
-    rtbResultado.AppendText($"Resolvemos ecuacion: {Yp} = {result} --> {bool1}\n");
+    string conclusion = result == Yp ? "Punto P si pertenece a la Curva Eliptica" : "Punto P no pertenece a la Curva Eliptica";
+    rtbResultado.AppendText($"Resolvemos ecuacion: {Yp} = {result} --> {conclusion}\n");
   }
 }
 }
